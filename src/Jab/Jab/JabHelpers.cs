@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+
+// ReSharper disable once CheckNamespace
+namespace Jab
+{
+    [GeneratedCode("Jab", null)]
+    internal static class JabHelpers
+    {
+
+        public static InvalidOperationException CreateServiceNotFoundException<T>(string? name = null) 
+            => CreateServiceNotFoundException(typeof(T), name);
+
+        public static InvalidOperationException CreateServiceNotFoundException(Type type, string? name = null) 
+            => new InvalidOperationException(name != null ? $"Service with type {type} and name {name} not registered" : $"Service with type {type} not registered");
+
+    }
+}

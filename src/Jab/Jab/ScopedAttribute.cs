@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+
+// ReSharper disable once CheckNamespace
+namespace Jab
+{
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = true, Inherited = true)]
+    [GeneratedCode("Jab", null)]
+    internal class ScopedAttribute : Attribute
+    {
+        public ScopedAttribute(Type serviceType) => ServiceType = serviceType;
+
+        public ScopedAttribute(Type serviceType, Type implementationType)
+        {
+            ServiceType = serviceType;
+            ImplementationType = implementationType;
+        }
+
+        public Type ServiceType { get; }
+
+        public string? Name { get; set; }
+
+        public Type? ImplementationType { get; }
+
+        public string? Factory { get; set; }
+    }
+}
