@@ -30,6 +30,7 @@ public class ProcessUtil : IProcessUtil
         var process = Process.Start(processStartInfo)!;
         try
         {
+            process.WaitForInputIdle();
             var handle = process.MainWindowHandle;
             tookForeground = WindowedProcessWrapper.SetForegroundWindow(handle) != 0;
         }
