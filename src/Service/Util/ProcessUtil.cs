@@ -31,8 +31,7 @@ public class ProcessUtil : IProcessUtil
         try
         {
             process.WaitForInputIdle();
-            var handle = process.MainWindowHandle;
-            tookForeground = WindowedProcessWrapper.SetForegroundWindow(handle) != 0;
+            tookForeground = WindowedProcessWrapper.SetForegroundWindow(process.MainWindowHandle) != 0;
         }
         catch
         {
